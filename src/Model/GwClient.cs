@@ -188,12 +188,12 @@ namespace Model
             }
 
             // If the JSON fails to parse, the error is logged and the previous list is kept; a
-            // JSON "null" leaves the list null and makes HasRight throw.
+            // JSON "null" gives an empty list, so HasRight answers false.
             set
             {
                 try
                 {
-                    _PermissionList = JsonConvert.DeserializeObject<List<string>>(value);
+                    _PermissionList = JsonConvert.DeserializeObject<List<string>>(value) ?? new List<string>();
                 }
                 catch (Exception ex)
                 {
