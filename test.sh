@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 dotnet build tests/Enterprise.Tests
 ./start.sh > /dev/null &
 site=$!
-trap 'kill $site; wait $site || true' EXIT
+trap '{ kill $site; wait $site; } 2>/dev/null || true' EXIT
 for i in $(seq 60); do
     curl -s -o /dev/null http://127.0.0.1:8080/error.aspx && break
     sleep 1

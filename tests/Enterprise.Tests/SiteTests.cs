@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -25,76 +26,76 @@ public class SiteTests
         };
     }
 
-    static JObject Action(HttpClient browser, string query)
+    static async Task<JObject> Action(HttpClient browser, string query)
     {
-        string json = browser.GetStringAsync("Handler.ashx?action=" + query).Result;
+        string json = await browser.GetStringAsync("Handler.ashx?action=" + query);
         return JsonConvert.DeserializeObject<JObject>(json, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
     }
 
-    static HttpClient SignedIn(string account, string password)
+    static async Task<HttpClient> SignedIn(string account, string password)
     {
         HttpClient browser = Browser();
-        Assert.True((bool)Action(browser, "login&account=" + account + "&password=" + password)["OK"]);
+        Assert.True((bool)(await Action(browser, "login&account=" + account + "&password=" + password))["OK"]);
         return browser;
     }
 
     [Fact]
-    public void WithoutSession_HandlerRefusesAndPageGoesToErrorPage()
+    public async Task WithoutSession_HandlerRefusesAndPageGoesToErrorPage()
     {
         HttpClient browser = Browser();
-        JObject result = Action(browser, "submenu&menuID=101");
+        JObject result = await Action(browser, "submenu&menuID=101");
         Assert.False((bool)result["OK"]);
         Assert.Equal("由于长时间未操作，请重新登陆平台！", (string)result["Message"]);
 
-        HttpResponseMessage page = browser.GetAsync("Default.aspx").Result;
+        HttpResponseMessage page = await browser.GetAsync("Default.aspx");
         Assert.Equal(HttpStatusCode.Found, page.StatusCode);
         Assert.Equal("/error.aspx", page.Headers.Location.OriginalString);
-        Assert.Equal(HttpStatusCode.OK, browser.GetAsync("error.aspx").Result.StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await browser.GetAsync("error.aspx")).StatusCode);
     }
 
     [Fact]
-    public void Login_RefusesWrongOrEmpty_WritesExpireTime()
+    public async Task Login_RefusesWrongOrEmpty_WritesExpireTime()
     {
         HttpClient browser = Browser();
-        Assert.False((bool)Action(browser, "login&account=admin&password=wrong")["OK"]);
-        Assert.False((bool)Action(browser, "login&account=&password=admin123")["OK"]);
-        JObject result = Action(browser, "login&account=admin&password=admin123");
+        Assert.False((bool)(await Action(browser, "login&account=admin&password=wrong"))["OK"]);
+        Assert.False((bool)(await Action(browser, "login&account=&password=admin123"))["OK"]);
+        JObject result = await Action(browser, "login&account=admin&password=admin123");
         Assert.True((bool)result["OK"]);
         Assert.Equal("admin", (string)result["Message"]["Account"]);
         Assert.Equal("2027-12-31 23:59:59", (string)result["Message"]["ExpireTime"]);
     }
 
     [Fact]
-    public void Submenu_FollowsTheUsersRights()
+    public async Task Submenu_FollowsTheUsersRights()
     {
-        HttpClient browser = SignedIn("admin", "admin123");
-        JObject result = Action(browser, "submenu&menuID=101");
+        HttpClient browser = await SignedIn("admin", "admin123");
+        JObject result = await Action(browser, "submenu&menuID=101");
         Assert.True((bool)result["OK"]);
         Assert.Equal(new[] { "10101", "10102", "10103" }, result["Message"].ToObject<string[]>());
 
-        result = Action(browser, "submenu&menuID=999");
+        result = await Action(browser, "submenu&menuID=999");
         Assert.False((bool)result["OK"]);
         Assert.Equal(NoRight, (string)result["Message"]);
 
-        Assert.True((bool)Action(browser, "submenu&menuID=10401")["OK"]);
-        Assert.False((bool)Action(SignedIn("operator", "operator123"), "submenu&menuID=10401")["OK"]);
+        Assert.True((bool)(await Action(browser, "submenu&menuID=10401"))["OK"]);
+        Assert.False((bool)(await Action(await SignedIn("operator", "operator123"), "submenu&menuID=10401"))["OK"]);
     }
 
     [Fact]
-    public void DefaultPage_ShowsAccountAndSubItems_OrOnlyTheRefusal()
+    public async Task DefaultPage_ShowsAccountAndSubItems_OrOnlyTheRefusal()
     {
-        string page = SignedIn("admin", "admin123").GetStringAsync("Default.aspx").Result;
+        string page = await (await SignedIn("admin", "admin123")).GetStringAsync("Default.aspx");
         Assert.Contains("当前用户：admin", page);
         Assert.Contains("<li>10102</li>", page);
 
-        Assert.Equal(NoRight, SignedIn("operator", "operator123").GetStringAsync("Default.aspx").Result);
+        Assert.Equal(NoRight, await (await SignedIn("operator", "operator123")).GetStringAsync("Default.aspx"));
     }
 
     [Fact]
-    public void Logout_EndsTheSession()
+    public async Task Logout_EndsTheSession()
     {
-        HttpClient browser = SignedIn("admin", "admin123");
-        Assert.True((bool)Action(browser, "logout")["OK"]);
-        Assert.False((bool)Action(browser, "submenu&menuID=101")["OK"]);
+        HttpClient browser = await SignedIn("admin", "admin123");
+        Assert.True((bool)(await Action(browser, "logout"))["OK"]);
+        Assert.False((bool)(await Action(browser, "submenu&menuID=101"))["OK"]);
     }
 }
