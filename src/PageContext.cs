@@ -58,10 +58,11 @@ public class PageContext<T> : HandlerContext where T : ISessionObject
     }
     
     /// <summary>
-    /// Unlike HasRight, this does not check IsValid and fails when the session has expired.
+    /// Like HasRight, an expired session gives no sub-menus.
     /// </summary>
     public string[] GetSubMenuArray(string functionID)
     {
+        if (!IsValid) return new string[0];
         return SessionObject.GetSubMenuArray(functionID);
     }
 }

@@ -46,8 +46,8 @@ namespace Model
             }
         }
         /// <summary>
-        /// Uses the same separators as WordList, so a pattern containing a comma or semicolon is
-        /// split into separate entries.
+        /// Uses the separators of WordList except the comma, which a pattern may hold (as in
+        /// \d{6,}); a pattern containing a semicolon is split into separate entries.
         /// </summary>
         public string PatternList
         {
@@ -55,7 +55,7 @@ namespace Model
             set
             {
                 if (value == null) value = string.Empty;
-                _PatternList = String.Join("\n", value.Split(",;；\r\n\t".ToCharArray(),
+                _PatternList = String.Join("\n", value.Split(";；\r\n\t".ToCharArray(),
                    StringSplitOptions.RemoveEmptyEntries));
             }
         }

@@ -6,12 +6,14 @@ using Xunit;
 public class GwClientTests
 {
     /// <summary>
-    /// Today's file of Common.LogHelper.
+    /// Today's file of Common.LogHelper, read so that tests running at once may still write to it.
     /// </summary>
     public static string TodaysLog()
     {
         string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", DateTime.Now.ToString("yyyy-MM-dd") + ".log");
-        return File.Exists(path) ? File.ReadAllText(path) : "";
+        if (!File.Exists(path)) return "";
+        using (var reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            return reader.ReadToEnd();
     }
 
     [Fact]

@@ -48,9 +48,9 @@ public class ModelTextTests
     [Fact]
     public void GwStrategy_SplitsLists()
     {
-        var strategy = new GwStrategy { WordList = "a,b;;c\r\nd\te；f", PatternList = @"\d{3},x;y" };
+        var strategy = new GwStrategy { WordList = "a,b;;c\r\nd\te；f", PatternList = @"\d{6,};x" };
         Assert.Equal("a\nb\nc\nd\ne\nf", strategy.WordList);
-        Assert.Equal("\\d{3}\nx\ny", strategy.PatternList);
+        Assert.Equal("\\d{6,}\nx", strategy.PatternList);
         strategy.WordList = null;
         Assert.Equal("", strategy.WordList);
     }

@@ -54,6 +54,14 @@ public class SiteTests
     }
 
     [Fact]
+    public async Task ProtectedFolders_AreNotServed()
+    {
+        HttpClient browser = Browser();
+        Assert.Equal(HttpStatusCode.NotFound, (await browser.GetAsync("App_Data/users.json")).StatusCode);
+        Assert.Equal(HttpStatusCode.NotFound, (await browser.GetAsync("bin/Enterprise.dll")).StatusCode);
+    }
+
+    [Fact]
     public async Task Login_RefusesWrongOrEmpty_WritesExpireTime()
     {
         HttpClient browser = Browser();
