@@ -7,11 +7,11 @@ namespace Model
     public class GwSm
     {
         /// <summary>
-        /// _messageId backs APMID, the gateway-side ID; _messageIdNext backs OPMID, the
+        /// _messageId backs APMID, the gateway-side ID; _opMessageId backs OPMID, the
         /// carrier-side ID.
         /// </summary>
         private string _messageId;                           //消息ID
-        private string _messageIdNext;                           //消息ID      
+        private string _opMessageId;                           //消息ID      
         private int _apId;							     //代理ID
         private int _opId;							     //运营商ID
         private string _sourceId;                          //源地址
@@ -33,9 +33,9 @@ namespace Model
         /// APResult and OPResult are long codes, separate from the textual Stat report.
         /// </summary>
         private long _result;                               //网关状态报告
-        private long _resultNext;                           //网关状态报告     
+        private long _opResult;                           //运营商账号状态报告     
         private DateTime _submitTime;                       //APGW提交时间
-        private DateTime _submitTimeNext;                   //提交时间
+        private DateTime _opSubmitTime;                   //提交时间
         /// <summary>
         /// Processing codes: 0 processed, 3 report error, 4 hash queue, 5 send queue, 6 awaiting
         /// report; STATUS exposes this value.
@@ -56,8 +56,8 @@ namespace Model
         /// </summary>
         public string OPMID
         {
-            get { return _messageIdNext; }
-            set { _messageIdNext = value; }
+            get { return _opMessageId; }
+            set { _opMessageId = value; }
         }
         /// <summary>
         /// 通道
@@ -172,8 +172,8 @@ namespace Model
         /// </summary>
         public long OPResult
         {
-            get { return _resultNext; }
-            set { _resultNext = value; }
+            get { return _opResult; }
+            set { _opResult = value; }
         }
         public DateTime SubmitTime
         {
@@ -182,8 +182,8 @@ namespace Model
         }
         public DateTime OpSubmitTime
         {
-            get { return _submitTimeNext; }
-            set { _submitTimeNext = value; }
+            get { return _opSubmitTime; }
+            set { _opSubmitTime = value; }
         }
         /// <summary>
         /// 处理状态:
