@@ -22,7 +22,6 @@ public abstract class PageHandler<T> : IHttpHandler, IRequiresSessionState where
     {
         PageContext<T> pageContext = new PageContext<T>(context);
         JsonPageResult pageResult;
-        string jsonData;
 
         try
         {
@@ -45,8 +44,7 @@ public abstract class PageHandler<T> : IHttpHandler, IRequiresSessionState where
         context.Response.ContentType = "application/json";
         // Dates in the result are written as, for example, "2020-01-31 08:05:00" instead of the
         // default ISO form.
-        jsonData = JsonConvert.SerializeObject(pageResult, Formatting.Indented, timeConverter);
-        context.Response.Write(jsonData);
+        context.Response.Write(JsonConvert.SerializeObject(pageResult, Formatting.Indented, timeConverter));
         // Ends the response here, so nothing may be written after this call.
         context.Response.End();
     }
